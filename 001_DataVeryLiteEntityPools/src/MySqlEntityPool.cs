@@ -1,0 +1,18 @@
+using DataVeryLite.Core;
+
+namespace DataVeryLite.EntityPools
+{
+    /// <summary>
+    /// MySql数据库实体池。
+    /// </summary>
+    public class MySqlEntityPool<TSelfReferenceType> : EntityPool<TSelfReferenceType>
+    {
+        /// <summary>
+        /// 数据库类型
+        /// </summary>
+        public override string ProviderName
+        {
+            get { return DataBaseNames.MySql; }
+        }
+    }
+}
