@@ -29,16 +29,6 @@ namespace DataVeryLite.Test.Models.Localite
           public Double Money { get; set; }
           public Byte[] Image { get; set; }
     }
-
-    /// <summary>
-    /// Mirrors SQLite's internal sequence table, which holds one row per table using AUTOINCREMENT;
-    /// Seq is typed as a string here, not a number.
-    /// </summary>
-    public class Sqlite_Sequence : SqliteEntity
-    {
-          public String Name { get; set; }
-          public String Seq { get; set; }
-    }
 }
 
 namespace DataVeryLite.Test.Models.LocalAccess
@@ -116,24 +106,6 @@ namespace DataVeryLite.Test.Models.LocalAccess
     }
 }
 
-namespace DataVeryLite.Test.Models.Test
-{
-    //MySql数据库编目器
-    public class Test : MySqlEntityPool<Test>
-    {
-        public Test()
-        {
-        }
-    }
-
-    public class Person : MySqlEntity
-    {
-          public String Name { get; set; }
-          public Int32 Id { get; set; }
-          public Byte[] Image { get; set; }
-    }
-}
-
 namespace DataVeryLite.Test.Models.MyDb
 {
     //PostgreSql数据库编目器
@@ -162,18 +134,6 @@ namespace DataVeryLite.Test.Models.DandelionExt
         }
     }
 
-    /// <summary>
-    /// Row classes map by name onto table columns, so renaming a property breaks the mapping to its
-    /// column.
-    /// </summary>
-    public class Work : SqlServerEntity
-    {
-        public int Id { get; set; }
-        public string Email { get; set; }
-        public string WorkName { get; set; }
-        public string Phone { get; set; }
-    }
-
     public class Person : SqlServerEntity
     {
         public int Id { get; set; }
@@ -181,18 +141,5 @@ namespace DataVeryLite.Test.Models.DandelionExt
         public string Sex { get; set; }
         public string Phone { get; set; }
         public string Email { get; set; }
-    }
-
-    public class Sometable : SqlServerEntity
-    {
-        /// <summary>
-        /// Somebody
-        /// </summary>
-        public int Somebody { get; set; }
-        /// <summary>
-        /// Someboy differs from Somebody by one letter and must match its column name exactly.
-        /// </summary>
-        public string Someboy { get; set; }
-        public DateTime Createdatename { get; set; }
     }
 }
