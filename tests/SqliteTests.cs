@@ -31,7 +31,7 @@ namespace BackEnd.Tests
 
     public class SqliteTests
     {
-        private const string Schema = "drop table if exists Book; create table Book (Id integer primary key autoincrement, Title text);"
+        private const string Schema = "drop table if exists Book; create table Book (Id integer primary key autoincrement, Title text); delete from sqlite_sequence;"
             + "drop table if exists Person; create table Person (Id integer, Name text, Age integer, Address text, Money real, Image blob)";
 
         private readonly Localite _pool = new Localite();
