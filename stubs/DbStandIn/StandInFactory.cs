@@ -29,7 +29,12 @@ namespace DbStandIn
     {
         public override SqliteCommand CreateCommand()
         {
-            return new StandInCommand { Connection = this };
+            // The base command carries the connection's pending transaction, which SQLite's own
+            // commit and rollback commands need.
+            using (var command = base.CreateCommand())
+            {
+                return new StandInCommand { Connection = this, Transaction = command.Transaction };
+            }
         }
     }
 
