@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
+using System.Linq;
 using DataVeryLite.Core;
 using DataVeryLite.Entities;
 using DataVeryLite.EntityPools;
@@ -18,7 +20,7 @@ namespace BackEnd.Tests
         [Column(Name = "Name")]
         public string Name { get; set; }
 
-        [Column(Name = "Added")]
+        [Column(Name = "Added On")]
         public DateTime Added { get; set; }
 
         [Column(Name = "Isdelete")]
@@ -35,10 +37,10 @@ namespace BackEnd.Tests
     [Table(Name = "Region", EntityPool = typeof(Xe))]
     public class Region : OracleEntity
     {
-        [Column(Name = "Id", IsPrimaryKey = true)]
+        [Column(Name = "RegionId", IsPrimaryKey = true)]
         public decimal Id { get; set; }
 
-        [Column(Name = "Name")]
+        [Column(Name = "Region")]
         public string Name { get; set; }
 
         [Column(Name = "Founded")]
@@ -61,8 +63,9 @@ namespace BackEnd.Tests
         {
             Db.Run(_sqlServer.NativeSql, "drop table if exists Work; create table Work (Id integer primary key autoincrement, Email text, WorkName text, Phone text);"
                 + "drop table if exists sometable; create table sometable (somebody integer primary key, someboy text, Createdatename datetime)");
-            Db.Run(_access.NativeSql, "drop table if exists Article; create table Article (Id integer primary key autoincrement, Name text, Added datetime, Isdelete bit, Price decimal)");
-            Db.Run(_oracle.NativeSql, "drop table if exists Region; create table Region (Id integer primary key autoincrement, Name text, Founded date)");
+            Db.Run(_access.NativeSql, "drop table if exists Article; create table Article (Id integer primary key autoincrement, Name text, [Added On] datetime, Isdelete bit, Price decimal);"
+                + "drop table if exists Goods; create table Goods (Gid integer, Gname text, Gunit text, Gsort text, Isdelete bit, Reference_P decimal)");
+            Db.Run(_oracle.NativeSql, "drop table if exists Region; create table Region (RegionId integer primary key autoincrement, Region text, Founded date)");
         }
 
         private List<string> Works()
@@ -77,7 +80,7 @@ namespace BackEnd.Tests
 
         private List<string> Regions()
         {
-            return Db.Rows(_oracle.NativeSql, "select * from Region order by Id");
+            return Db.Rows(_oracle.NativeSql, "select * from Region order by RegionId");
         }
 
         private List<Work> SaveWorks()
@@ -176,6 +179,17 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void Access_ClassWithoutKey_CanBeSavedOnly_NotUpdated()
+        {
+            var goods = new Goods { Gid = 4, Gname = "tea", Gunit = "box", Gsort = "food", Reference_P = 2.5m };
+            _access.SaveOnly(new List<Goods> { goods });
+
+            Assert.Equal(new[] { "4|tea|box|food|0|2.5" }, Db.Rows(_access.NativeSql, "select * from Goods"));
+            var update = Assert.Throws<InvalidOperationException>(() => _access.Update(new List<Goods> { goods }));
+            Assert.Contains(typeof(Goods).FullName, update.Message);
+        }
+
+        [Fact]
         public void Oracle_Save_StoresTheRowsAndReadsTheNewKeysBack()
         {
             var regions = SaveRegions();
@@ -223,6 +237,19 @@ namespace BackEnd.Tests
             Assert.Empty(Works());
             Assert.Empty(Articles());
             Assert.Empty(Regions());
+        }
+
+        [Fact]
+        public void FailingStatement_RollsBackAndReleasesTheConnection()
+        {
+            var articles = new List<Article> { new Article { Id = 5, Name = "a", Added = Day }, new Article { Id = 5, Name = "b", Added = Day } };
+            Assert.ThrowsAny<DbException>(() => _access.Save(articles, false));
+            var regions = new List<Region> { new Region { Id = 5, Name = "a", Founded = Day }, new Region { Id = 5, Name = "b", Founded = Day } };
+            Assert.ThrowsAny<DbException>(() => _oracle.SaveOnly(regions, false));
+
+            // A connection left open in its transaction would keep these waiting on SQLite's lock.
+            Assert.Equal(new[] { 1, 2 }, SaveArticles().Select(a => a.Id));
+            Assert.Equal(new[] { 1m, 2m }, SaveRegions().Select(r => r.Id));
         }
 
         private static void SaveAndRollBack<TPool, T>(EntityPool<TPool> pool, List<T> list) where T : Entity

@@ -43,26 +43,35 @@ namespace DataVeryLite.EntityPools
                 transaction = conn.BeginTransaction();
             }
 
-            foreach (var item in list)
+            try
             {
-                var _sql = string.Format("delete from {0} where {1};", _left+ item.TableName + _right, item.GetWhereSql(pk));
+                foreach (var item in list)
+                {
+                    var _sql = string.Format("delete from {0} where {1};", _left+ item.TableName + _right, item.GetWhereSql(pk));
+                    if (trans == null)
+                    {
+                        NativeSql.ExecuteNonQuery(transaction, _sql);
+                    }
+                    else
+                    {
+                        NativeSql.ExecuteNonQuery(trans, _sql);
+                    }
+                }
+
                 if (trans == null)
                 {
-                    NativeSql.ExecuteNonQuery(transaction, _sql);
-                }
-                else
-                {
-                    NativeSql.ExecuteNonQuery(trans, _sql);
+                    transaction.Commit();
                 }
             }
-
-            if (trans == null)
+            finally
             {
-                transaction.Commit();
-                transaction.Dispose();
+                if (trans == null)
+                {
+                    transaction.Dispose();
 
-                conn.Close();
-                conn.Dispose();
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
         }
 
@@ -89,29 +98,38 @@ namespace DataVeryLite.EntityPools
                 transaction = conn.BeginTransaction();
             }
 
-            foreach (var item in list)
+            try
             {
-                var cont = "";
-                var q = columns.Values.Where(x => !pk.Contains(x)).Select(item.GetSetSql);
-                cont = string.Join(",", q);
-                var _sql = string.Format("update  {0} set {1} where {2};", _left + item.TableName + _right, cont, item.GetWhereSql(pk));
+                foreach (var item in list)
+                {
+                    var cont = "";
+                    var q = columns.Values.Where(x => x != pk).Select(item.GetSetSql);
+                    cont = string.Join(",", q);
+                    var _sql = string.Format("update  {0} set {1} where {2};", _left + item.TableName + _right, cont, item.GetWhereSql(pk));
+                    if (trans == null)
+                    {
+                        NativeSql.ExecuteNonQuery(transaction, _sql);
+                    }
+                    else
+                    {
+                        NativeSql.ExecuteNonQuery(trans, _sql);
+                    }
+                }
+
                 if (trans == null)
                 {
-                    NativeSql.ExecuteNonQuery(transaction, _sql);
-                }
-                else
-                {
-                    NativeSql.ExecuteNonQuery(trans, _sql);
+                    transaction.Commit();
                 }
             }
-
-            if (trans == null)
+            finally
             {
-                transaction.Commit();
-                transaction.Dispose();
+                if (trans == null)
+                {
+                    transaction.Dispose();
 
-                conn.Close();
-                conn.Dispose();
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
         }
 
@@ -139,56 +157,65 @@ namespace DataVeryLite.EntityPools
                 transaction = conn.BeginTransaction();
             }
 
-            foreach (var item in list)
+            try
             {
-                var values = "";
-                var fields = "";
-                if (isIdAutoGrow == true)
+                foreach (var item in list)
                 {
-                    IEnumerable<string> q = columns.Values.Where(x => !pk.Contains(x)).Select(item.GetSqlValue);
-                    values = string.Join(",", q);
-                    IEnumerable<string> w = columns.Values.Where(x => !pk.Contains(x)).Select(x => _left + x + _right);
-                    fields = string.Join(",", w);
-                }
-                else
-                {
-                    IEnumerable<string> q = columns.Values.Select(item.GetSqlValue);
-                    values = string.Join(" , ", q);
-                    IEnumerable<string> w = columns.Values.Select(x => _left + x + _right);
-                    fields = string.Join(",", w);
-                }
-                string _sql = String.Format("insert into  {0}({1}) values ({2})", _left + item.TableName + _right, fields, values);
-                if (trans == null)
-                {
-                    NativeSql.ExecuteNonQuery(transaction, _sql);
-                    object id = NativeSql.ExecuteScalar(transaction, "select @@identity");
-
-                    if (isIdAutoGrow == true && id != null)
+                    var values = "";
+                    var fields = "";
+                    if (isIdAutoGrow == true)
                     {
-                        Type pkType = IntrospectionManager.GetPrimaryKeyType(type);
-                        setdelegate(item, pk, id.ChangeType(pkType));
+                        IEnumerable<string> q = columns.Values.Where(x => x != pk).Select(item.GetSqlValue);
+                        values = string.Join(",", q);
+                        IEnumerable<string> w = columns.Values.Where(x => x != pk).Select(x => _left + x + _right);
+                        fields = string.Join(",", w);
+                    }
+                    else
+                    {
+                        IEnumerable<string> q = columns.Values.Select(item.GetSqlValue);
+                        values = string.Join(" , ", q);
+                        IEnumerable<string> w = columns.Values.Select(x => _left + x + _right);
+                        fields = string.Join(",", w);
+                    }
+                    string _sql = String.Format("insert into  {0}({1}) values ({2})", _left + item.TableName + _right, fields, values);
+                    if (trans == null)
+                    {
+                        NativeSql.ExecuteNonQuery(transaction, _sql);
+                        object id = NativeSql.ExecuteScalar(transaction, "select @@identity");
+
+                        if (isIdAutoGrow == true && id != null)
+                        {
+                            Type pkType = IntrospectionManager.GetPrimaryKeyType(type);
+                            setdelegate(item, pk, id.ChangeType(pkType));
+                        }
+                    }
+                    else
+                    {
+                        NativeSql.ExecuteNonQuery(trans, _sql);
+                        object id = NativeSql.ExecuteScalar(trans, "select @@identity");
+
+                        if (isIdAutoGrow == true && id != null)
+                        {
+                            Type pkType = IntrospectionManager.GetPrimaryKeyType(type);
+                            setdelegate(item, pk, id.ChangeType(pkType));
+                        }
                     }
                 }
-                else
-                {
-                    NativeSql.ExecuteNonQuery(trans, _sql);
-                    object id = NativeSql.ExecuteScalar(trans, "select @@identity");
 
-                    if (isIdAutoGrow == true && id != null)
-                    {
-                        Type pkType = IntrospectionManager.GetPrimaryKeyType(type);
-                        setdelegate(item, pk, id.ChangeType(pkType));
-                    }
+                if (transaction != null)
+                {
+                    transaction.Commit();
                 }
             }
-
-            if (transaction != null)
+            finally
             {
-                transaction.Commit();
-                transaction.Dispose();
+                if (transaction != null)
+                {
+                    transaction.Dispose();
 
-                conn.Close();
-                conn.Dispose();
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
         }
 
@@ -215,40 +242,49 @@ namespace DataVeryLite.EntityPools
                 transaction = conn.BeginTransaction();
             }
 
-            foreach (var item in list)
+            try
             {
-                string values = "";
-                string fields = "";
-                if (isIdAutoGrow == true)
+                foreach (var item in list)
                 {
-                    IEnumerable<string> q = columns.Values.Where(x => !pk.Contains(x)).Select(item.GetSqlValue);
-                    values = string.Join(",", q);
-                    fields = string.Join(",", columns.Values.Where(x => !pk.Contains(x)));
-                }
-                else
-                {
-                    IEnumerable<string> q = columns.Values.Select(item.GetSqlValue);
-                    values = string.Join(" , ", q);
-                    fields = string.Join(",", columns.Values);
+                    string values = "";
+                    string fields = "";
+                    if (isIdAutoGrow == true)
+                    {
+                        IEnumerable<string> q = columns.Values.Where(x => x != pk).Select(item.GetSqlValue);
+                        values = string.Join(",", q);
+                        fields = string.Join(",", columns.Values.Where(x => x != pk).Select(x => _left + x + _right));
+                    }
+                    else
+                    {
+                        IEnumerable<string> q = columns.Values.Select(item.GetSqlValue);
+                        values = string.Join(" , ", q);
+                        fields = string.Join(",", columns.Values.Select(x => _left + x + _right));
+                    }
+
+                    if (trans == null)
+                    {
+                        NativeSql.ExecuteNonQuery(transaction, String.Format("insert into  {0}({1}) values ({2});", _left + item.TableName + _right, fields, values));
+                    }
+                    else
+                    {
+                        NativeSql.ExecuteNonQuery(trans, String.Format("insert into  {0}({1}) values ({2});", _left + item.TableName + _right, fields, values));
+                    }
                 }
 
-                if (trans == null)
+                if (transaction != null)
                 {
-                    NativeSql.ExecuteNonQuery(transaction, String.Format("insert into  {0}({1}) values ({2});", item.TableName, fields, values));
-                }
-                else
-                {
-                    NativeSql.ExecuteNonQuery(trans, String.Format("insert into  {0}({1}) values ({2});", item.TableName, fields, values));
+                    transaction.Commit();
                 }
             }
-
-            if (transaction != null)
+            finally
             {
-                transaction.Commit();
-                transaction.Dispose();
+                if (transaction != null)
+                {
+                    transaction.Dispose();
 
-                conn.Close();
-                conn.Dispose();
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
         }
     }

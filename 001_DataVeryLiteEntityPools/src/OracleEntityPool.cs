@@ -43,25 +43,34 @@ namespace DataVeryLite.EntityPools
                 transaction = conn.BeginTransaction();
             }
 
-            foreach (var item in list)
+            try
+            {
+                foreach (var item in list)
+                {
+                    if (trans == null)
+                    {
+                        NativeSql.ExecuteNonQuery(transaction, String.Format("delete from {0} where {1}", _left + item.TableName + _right, item.GetWhereSql(pk)));
+                    }
+                    else
+                    {
+                        NativeSql.ExecuteNonQuery(trans, String.Format("delete from {0} where {1}", _left + item.TableName + _right, item.GetWhereSql(pk)));
+                    }
+                }
+
+                if (trans == null)
+                {
+                    transaction.Commit();
+                }
+            }
+            finally
             {
                 if (trans == null)
                 {
-                    NativeSql.ExecuteNonQuery(transaction, String.Format("delete from {0} where {1}", _left + item.TableName + _right, item.GetWhereSql(pk)));
-                }
-                else
-                {
-                    NativeSql.ExecuteNonQuery(trans, String.Format("delete from {0} where {1}", _left + item.TableName + _right, item.GetWhereSql(pk)));
-                }
-            }
+                    transaction.Dispose();
 
-            if (trans == null)
-            {
-                transaction.Commit();
-                transaction.Dispose();
-
-                conn.Close();
-                conn.Dispose();
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
         }
 
@@ -88,29 +97,38 @@ namespace DataVeryLite.EntityPools
                 transaction = conn.BeginTransaction();
             }
 
-            foreach (var item in list)
+            try
             {
-                var cont = "";
-                var q = columns.Values.Where(x => !pk.Contains(x)).Select(item.GetSetSql);
-                cont = string.Join(",", q);
+                foreach (var item in list)
+                {
+                    var cont = "";
+                    var q = columns.Values.Where(x => x != pk).Select(item.GetSetSql);
+                    cont = string.Join(",", q);
+
+                    if (trans == null)
+                    {
+                        NativeSql.ExecuteNonQuery(transaction, String.Format("update {0} set {1} where {2}", _left + item.TableName + _right, cont, item.GetWhereSql(pk)));
+                    }
+                    else
+                    {
+                        NativeSql.ExecuteNonQuery(trans, String.Format("update {0} set {1} where {2}", _left + item.TableName + _right, cont, item.GetWhereSql(pk)));
+                    }
+                }
 
                 if (trans == null)
                 {
-                    NativeSql.ExecuteNonQuery(transaction, String.Format("update {0} set {1} where {2}", _left + item.TableName + _right, cont, item.GetWhereSql(pk)));
-                }
-                else
-                {
-                    NativeSql.ExecuteNonQuery(trans, String.Format("update {0} set {1} where {2}", _left + item.TableName + _right, cont, item.GetWhereSql(pk)));
+                    transaction.Commit();
                 }
             }
-
-            if (trans == null)
+            finally
             {
-                transaction.Commit();
-                transaction.Dispose();
+                if (trans == null)
+                {
+                    transaction.Dispose();
 
-                conn.Close();
-                conn.Dispose();
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
         }
 
@@ -136,56 +154,65 @@ namespace DataVeryLite.EntityPools
                 transaction = conn.BeginTransaction();
             }
 
-            foreach (var item in list)
+            try
             {
-                string values = "";
-                string fields = "";
-                if (isIdAutoGrow == true)
+                foreach (var item in list)
                 {
-                    IEnumerable<string> q = columns.Values.Where(x => !pk.Contains(x)).Select(item.GetSqlValue);
-                    values = string.Join(",", q);
-                    IEnumerable<string> w = columns.Values.Where(x => !pk.Contains(x)).Select(x => _left + x + _right);
-                    fields = string.Join(",", w);
-                }
-                else
-                {
-                    IEnumerable<string> q = columns.Values.Select(item.GetSqlValue);
-                    values = string.Join(" , ", q);
-                    IEnumerable<string> w = columns.Values.Select(x => _left + x + _right);
-                    fields = string.Join(",", w);
-                }
-
-                if (trans == null)
-                {
-                    NativeSql.ExecuteNonQuery(transaction, String.Format("insert into  {0}({1}) values ({2})", _left + item.TableName + _right, fields, values));
-                    object id = NativeSql.ExecuteScalar(transaction, ProviderManager.GetProvider(NativeSql.DataBaseType).GetLastInsertIdSql(item.TableName));
-
-                    if (isIdAutoGrow == true && id != null)
+                    string values = "";
+                    string fields = "";
+                    if (isIdAutoGrow == true)
                     {
-                        Type pkType = IntrospectionManager.GetPrimaryKeyType(type);
-                        item.SetValue(pk, id.ChangeType(pkType));
+                        IEnumerable<string> q = columns.Values.Where(x => x != pk).Select(item.GetSqlValue);
+                        values = string.Join(",", q);
+                        IEnumerable<string> w = columns.Values.Where(x => x != pk).Select(x => _left + x + _right);
+                        fields = string.Join(",", w);
+                    }
+                    else
+                    {
+                        IEnumerable<string> q = columns.Values.Select(item.GetSqlValue);
+                        values = string.Join(" , ", q);
+                        IEnumerable<string> w = columns.Values.Select(x => _left + x + _right);
+                        fields = string.Join(",", w);
+                    }
+
+                    if (trans == null)
+                    {
+                        NativeSql.ExecuteNonQuery(transaction, String.Format("insert into  {0}({1}) values ({2})", _left + item.TableName + _right, fields, values));
+                        object id = NativeSql.ExecuteScalar(transaction, ProviderManager.GetProvider(NativeSql.DataBaseType).GetLastInsertIdSql(item.TableName));
+
+                        if (isIdAutoGrow == true && id != null)
+                        {
+                            Type pkType = IntrospectionManager.GetPrimaryKeyType(type);
+                            item.SetValue(pk, id.ChangeType(pkType));
+                        }
+                    }
+                    else
+                    {
+                        NativeSql.ExecuteNonQuery(trans, String.Format("insert into  {0}({1}) values ({2})", _left + item.TableName + _right, fields, values));
+                        object id = NativeSql.ExecuteScalar(trans, ProviderManager.GetProvider(NativeSql.DataBaseType).GetLastInsertIdSql(item.TableName));
+
+                        if (isIdAutoGrow == true && id != null)
+                        {
+                            Type pkType = IntrospectionManager.GetPrimaryKeyType(type);
+                            item.SetValue(pk, id.ChangeType(pkType));
+                        }
                     }
                 }
-                else
-                {
-                    NativeSql.ExecuteNonQuery(trans, String.Format("insert into  {0}({1}) values ({2})", _left + item.TableName + _right, fields, values));
-                    object id = NativeSql.ExecuteScalar(trans, ProviderManager.GetProvider(NativeSql.DataBaseType).GetLastInsertIdSql(item.TableName));
 
-                    if (isIdAutoGrow == true && id != null)
-                    {
-                        Type pkType = IntrospectionManager.GetPrimaryKeyType(type);
-                        item.SetValue(pk, id.ChangeType(pkType));
-                    }
+                if (transaction != null)
+                {
+                    transaction.Commit();
                 }
             }
-
-            if (transaction != null)
+            finally
             {
-                transaction.Commit();
-                transaction.Dispose();
+                if (transaction != null)
+                {
+                    transaction.Dispose();
 
-                conn.Close();
-                conn.Dispose();
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
         }
 
@@ -212,42 +239,51 @@ namespace DataVeryLite.EntityPools
                 transaction = conn.BeginTransaction();
             }
 
-            foreach (var item in list)
+            try
             {
-                var values = "";
-                var fields = "";
-                if (isIdAutoGrow == true)
+                foreach (var item in list)
                 {
-                    IEnumerable<string> q = columns.Values.Where(x => !pk.Contains(x)).Select(item.GetSqlValue);
-                    values = string.Join(",", q);
-                    IEnumerable<string> w = columns.Values.Where(x => !pk.Contains(x)).Select(x => _left + x + _right);
-                    fields = string.Join(",", w);
-                }
-                else
-                {
-                    IEnumerable<string> q = columns.Values.Select(item.GetSqlValue);
-                    values = string.Join(" , ", q);
-                    IEnumerable<string> w = columns.Values.Select(x => _left + x + _right);
-                    fields = string.Join(",", w);
+                    var values = "";
+                    var fields = "";
+                    if (isIdAutoGrow == true)
+                    {
+                        IEnumerable<string> q = columns.Values.Where(x => x != pk).Select(item.GetSqlValue);
+                        values = string.Join(",", q);
+                        IEnumerable<string> w = columns.Values.Where(x => x != pk).Select(x => _left + x + _right);
+                        fields = string.Join(",", w);
+                    }
+                    else
+                    {
+                        IEnumerable<string> q = columns.Values.Select(item.GetSqlValue);
+                        values = string.Join(" , ", q);
+                        IEnumerable<string> w = columns.Values.Select(x => _left + x + _right);
+                        fields = string.Join(",", w);
+                    }
+
+                    if (trans == null)
+                    {
+                        NativeSql.ExecuteNonQuery(transaction, String.Format("insert into  {0}({1}) values ({2})", _left + item.TableName + _right, fields, values));
+                    }
+                    else
+                    {
+                        NativeSql.ExecuteNonQuery(trans, String.Format("insert into  {0}({1}) values ({2})", _left + item.TableName + _right, fields, values));
+                    }
                 }
 
-                if (trans == null)
+                if (transaction != null)
                 {
-                    NativeSql.ExecuteNonQuery(transaction, String.Format("insert into  {0}({1}) values ({2})", _left + item.TableName + _right, fields, values));
-                }
-                else
-                {
-                    NativeSql.ExecuteNonQuery(trans, String.Format("insert into  {0}({1}) values ({2})", _left + item.TableName + _right, fields, values));
+                    transaction.Commit();
                 }
             }
-
-            if (transaction != null)
+            finally
             {
-                transaction.Commit();
-                transaction.Dispose();
+                if (transaction != null)
+                {
+                    transaction.Dispose();
 
-                conn.Close();
-                conn.Dispose();
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
         }
     }
