@@ -23,7 +23,7 @@ namespace DataVeryLite.Test.Models.datawarehouse
                 string tableName = System.Reflection.MethodInfo.GetCurrentMethod().ReflectedType.Name;
                 string cmdText = "select count(1) from " + tableName;
                 // A null scalar result would throw here.
-                return int.Parse(sqlHelper.ExecuteScalar(cmdText, System.Data.CommandType.Text, new DbParameter[0]).ToString());
+                return int.Parse(datawarehouse.NativeSql.ExecuteScalar(cmdText, System.Data.CommandType.Text, new DbParameter[0]).ToString());
             }
         }
         //元属性

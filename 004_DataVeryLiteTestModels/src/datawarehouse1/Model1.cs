@@ -46,7 +46,7 @@ namespace DataVeryLite.Test.Models.datawarehouse1
                 string sql = "select count(1) from " + tableName;
                 // The scalar is turned into text and parsed with int.Parse, so a row count above
                 // int.MaxValue throws OverflowException instead of returning a value.
-                return int.Parse(global::DataVeryLite.Base.Entity.sqlHelper.ExecuteScalar(sql, System.Data.CommandType.Text, new System.Data.Common.DbParameter[0]).ToString());
+                return int.Parse(datawarehouse1.NativeSql.ExecuteScalar(sql, System.Data.CommandType.Text, new System.Data.Common.DbParameter[0]).ToString());
             }
         }
 
@@ -124,7 +124,7 @@ namespace DataVeryLite.Test.Models.datawarehouse1
                 string sql = "select count(1) from " + tableName;
                 // This query works the same way as count_visitors_f.Count, so the table counted is
                 // products_d.
-                return int.Parse(global::DataVeryLite.Base.Entity.sqlHelper.ExecuteScalar(sql, System.Data.CommandType.Text, new System.Data.Common.DbParameter[0]).ToString());
+                return int.Parse(datawarehouse1.NativeSql.ExecuteScalar(sql, System.Data.CommandType.Text, new System.Data.Common.DbParameter[0]).ToString());
             }
         }
 
@@ -211,7 +211,7 @@ namespace DataVeryLite.Test.Models.datawarehouse1
                 string sql = "select count(1) from " + tableName;
                 // This query works the same way as count_visitors_f.Count, so the table counted is
                 // stores_d.
-                return int.Parse(global::DataVeryLite.Base.Entity.sqlHelper.ExecuteScalar(sql, System.Data.CommandType.Text, new System.Data.Common.DbParameter[0]).ToString());
+                return int.Parse(datawarehouse1.NativeSql.ExecuteScalar(sql, System.Data.CommandType.Text, new System.Data.Common.DbParameter[0]).ToString());
             }
         }
 
@@ -275,7 +275,7 @@ namespace DataVeryLite.Test.Models.datawarehouse1
                 string sql = "select count(1) from " + tableName;
                 // This query works the same way as count_visitors_f.Count, so the table counted is
                 // users.
-                return int.Parse(global::DataVeryLite.Base.Entity.sqlHelper.ExecuteScalar(sql, System.Data.CommandType.Text, new System.Data.Common.DbParameter[0]).ToString());
+                return int.Parse(datawarehouse1.NativeSql.ExecuteScalar(sql, System.Data.CommandType.Text, new System.Data.Common.DbParameter[0]).ToString());
             }
         }
 
