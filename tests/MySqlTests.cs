@@ -5,7 +5,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// 002's Test pool ([DataBase(Key = "mysql")]) and its Person, on the MariaDB server.
+    /// The Test pool ([DataBase(Key = "mysql")]) and its Person, on the MariaDB server.
     /// </summary>
     public class MySqlTests
     {

@@ -16,7 +16,7 @@ namespace BackEnd.Tests
     }
 
     /// <summary>
-    /// 003's MyDb pool (no [DataBase], so keyed "postgresql") on the PostgreSQL server. The pools
+    /// The MyDb pool (no [DataBase], so keyed "postgresql") on the PostgreSQL server. The pools
     /// quote names, so the tables are created with quoted names.
     /// </summary>
     public class PostgreSqlTests
