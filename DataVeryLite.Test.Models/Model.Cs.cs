@@ -76,9 +76,7 @@ namespace DataVeryLite.Test.Models
 
 			static Sample()
 			{
-				// The (string)null cast picks the SqlHelper constructor overload that takes a
-				// string as its second argument.
-				NativeSql = new SqlHelper("db2", (string)null);
+				NativeSql = new SqlHelper("db2", null);
 				Instance = new Sample();
 				// This writes the shared pool member. The Oracle pool writes the same member, so
 				// whichever pool initializes last holds it.
@@ -120,9 +118,7 @@ namespace DataVeryLite.Test.Models
 
 			static Xe()
 			{
-				// The (string)null cast picks the SqlHelper constructor overload that takes a
-				// string as its second argument.
-				NativeSql = new SqlHelper("oracle", (string)null);
+				NativeSql = new SqlHelper("oracle", null);
 				Instance = new Xe();
 				// This writes the same pool member the DB2 pool writes, so the pool initialized
 				// last wins.
