@@ -102,9 +102,7 @@ namespace DataVeryLite.EntityPools
             {
                 foreach (var item in list)
                 {
-                    var cont = "";
-                    var q = columns.Values.Where(x => x != pk).Select(item.GetSetSql);
-                    cont = string.Join(",", q);
+                    var cont = string.Join(",", columns.Values.Where(x => x != pk).Select(item.GetSetSql));
                     var _sql = string.Format("update  {0} set {1} where {2};", _left + item.TableName + _right, cont, item.GetWhereSql(pk));
                     if (trans == null)
                     {
@@ -165,17 +163,13 @@ namespace DataVeryLite.EntityPools
                     var fields = "";
                     if (isIdAutoGrow == true)
                     {
-                        IEnumerable<string> q = columns.Values.Where(x => x != pk).Select(item.GetSqlValue);
-                        values = string.Join(",", q);
-                        IEnumerable<string> w = columns.Values.Where(x => x != pk).Select(x => _left + x + _right);
-                        fields = string.Join(",", w);
+                        values = string.Join(",", columns.Values.Where(x => x != pk).Select(item.GetSqlValue));
+                        fields = string.Join(",", columns.Values.Where(x => x != pk).Select(x => _left + x + _right));
                     }
                     else
                     {
-                        IEnumerable<string> q = columns.Values.Select(item.GetSqlValue);
-                        values = string.Join(" , ", q);
-                        IEnumerable<string> w = columns.Values.Select(x => _left + x + _right);
-                        fields = string.Join(",", w);
+                        values = string.Join(" , ", columns.Values.Select(item.GetSqlValue));
+                        fields = string.Join(",", columns.Values.Select(x => _left + x + _right));
                     }
                     string _sql = String.Format("insert into  {0}({1}) values ({2})", _left + item.TableName + _right, fields, values);
                     if (trans == null)
@@ -250,14 +244,12 @@ namespace DataVeryLite.EntityPools
                     string fields = "";
                     if (isIdAutoGrow == true)
                     {
-                        IEnumerable<string> q = columns.Values.Where(x => x != pk).Select(item.GetSqlValue);
-                        values = string.Join(",", q);
+                        values = string.Join(",", columns.Values.Where(x => x != pk).Select(item.GetSqlValue));
                         fields = string.Join(",", columns.Values.Where(x => x != pk).Select(x => _left + x + _right));
                     }
                     else
                     {
-                        IEnumerable<string> q = columns.Values.Select(item.GetSqlValue);
-                        values = string.Join(" , ", q);
+                        values = string.Join(" , ", columns.Values.Select(item.GetSqlValue));
                         fields = string.Join(",", columns.Values.Select(x => _left + x + _right));
                     }
 

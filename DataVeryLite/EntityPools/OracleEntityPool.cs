@@ -101,9 +101,7 @@ namespace DataVeryLite.EntityPools
             {
                 foreach (var item in list)
                 {
-                    var cont = "";
-                    var q = columns.Values.Where(x => x != pk).Select(item.GetSetSql);
-                    cont = string.Join(",", q);
+                    var cont = string.Join(",", columns.Values.Where(x => x != pk).Select(item.GetSetSql));
 
                     if (trans == null)
                     {
@@ -162,17 +160,13 @@ namespace DataVeryLite.EntityPools
                     string fields = "";
                     if (isIdAutoGrow == true)
                     {
-                        IEnumerable<string> q = columns.Values.Where(x => x != pk).Select(item.GetSqlValue);
-                        values = string.Join(",", q);
-                        IEnumerable<string> w = columns.Values.Where(x => x != pk).Select(x => _left + x + _right);
-                        fields = string.Join(",", w);
+                        values = string.Join(",", columns.Values.Where(x => x != pk).Select(item.GetSqlValue));
+                        fields = string.Join(",", columns.Values.Where(x => x != pk).Select(x => _left + x + _right));
                     }
                     else
                     {
-                        IEnumerable<string> q = columns.Values.Select(item.GetSqlValue);
-                        values = string.Join(" , ", q);
-                        IEnumerable<string> w = columns.Values.Select(x => _left + x + _right);
-                        fields = string.Join(",", w);
+                        values = string.Join(" , ", columns.Values.Select(item.GetSqlValue));
+                        fields = string.Join(",", columns.Values.Select(x => _left + x + _right));
                     }
 
                     if (trans == null)
@@ -247,17 +241,13 @@ namespace DataVeryLite.EntityPools
                     var fields = "";
                     if (isIdAutoGrow == true)
                     {
-                        IEnumerable<string> q = columns.Values.Where(x => x != pk).Select(item.GetSqlValue);
-                        values = string.Join(",", q);
-                        IEnumerable<string> w = columns.Values.Where(x => x != pk).Select(x => _left + x + _right);
-                        fields = string.Join(",", w);
+                        values = string.Join(",", columns.Values.Where(x => x != pk).Select(item.GetSqlValue));
+                        fields = string.Join(",", columns.Values.Where(x => x != pk).Select(x => _left + x + _right));
                     }
                     else
                     {
-                        IEnumerable<string> q = columns.Values.Select(item.GetSqlValue);
-                        values = string.Join(" , ", q);
-                        IEnumerable<string> w = columns.Values.Select(x => _left + x + _right);
-                        fields = string.Join(",", w);
+                        values = string.Join(" , ", columns.Values.Select(item.GetSqlValue));
+                        fields = string.Join(",", columns.Values.Select(x => _left + x + _right));
                     }
 
                     if (trans == null)
