@@ -53,17 +53,17 @@ namespace DataVeryLite.Core
             {
                 return "null";
             }
-            if (value is string)
+            if (value is string text)
             {
-                return "'" + ((string)value).Replace("'", "''") + "'";
+                return "'" + text.Replace("'", "''") + "'";
             }
             if (value is DateTime)
             {
                 return string.Format(CultureInfo.InvariantCulture, _dateFormat, value);
             }
-            if (value is bool)
+            if (value is bool flag)
             {
-                return (bool)value ? _true : _false;
+                return flag ? _true : _false;
             }
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
