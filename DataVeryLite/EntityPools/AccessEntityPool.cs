@@ -145,8 +145,8 @@ namespace DataVeryLite.EntityPools
             var setdelegate = IntrospectionManager.GetSetDelegate(type);
             var columns = IntrospectionManager.GetColumns(type);
 
-           DbConnection conn = null;
-           DbTransaction transaction = null;
+            DbConnection conn = null;
+            DbTransaction transaction = null;
 
             if (trans == null)
             {
